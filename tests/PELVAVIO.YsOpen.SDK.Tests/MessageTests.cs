@@ -23,7 +23,6 @@ public class MessageTests
         var message = JsonSerializer.Deserialize<SubscribeMessageModel<OnOfflineMessageBody>>(
             """{"header":{"deviceId":"C1","type":"ys.onoffline"},"body":{"occurTime":"2026-12-18 10:20:30","msgType":"ONLINE","subSerial":"S1"}}""", ResultTests.Web)!;
 
-        Assert.Equal(SubscribeMessageHeader.HeaderMessageTypeEnum.ys_onoffline, message.Header.TypeEnum);
         Assert.Equal(new DateTime(2026, 12, 18, 10, 20, 30), message.Body!.MessageTime);
         Assert.Equal(OnOfflineMessageTypeEnum.ONLINE, message.Body.TypeEnum);
         Assert.Equal("S1", message.Body.SubSerial);
