@@ -64,8 +64,8 @@ namespace PELVAVIO.YsOpen.SDK
             get
             {
                 // Multiplying by decimal.One forces decimal division so a partial page rounds up:
-                // total 149, size 10 gives 15. A size of 0 throws DivideByZeroException.
-                return (int)Math.Ceiling(Total * decimal.One / Size);
+                // total 149, size 10 gives 15. A size of 0 gives 0.
+                return Size == 0 ? 0 : (int)Math.Ceiling(Total * decimal.One / Size);
             }
         }
 

@@ -22,7 +22,7 @@ public class ProjectPageModel
     /// <summary>
     /// 总页数
     /// </summary>
-    public int TotalPage => (int)Math.Ceiling(Total * 1.0m / PageSize);
+    public int TotalPage => PageSize == 0 ? 0 : (int)Math.Ceiling(Total * 1.0m / PageSize);
     /// <summary>
     /// 是否为末页
     /// </summary>

@@ -76,5 +76,8 @@ public class ModelTests
         var files = new ProjectFilePageModel { Total = 20, PageNumber = 1, PageSize = 10 };
         Assert.Equal(2, files.TotalPage);
         Assert.True(files.LastPage);
+
+        Assert.Contains("\"totalPage\":0", JsonSerializer.Serialize(new ProjectPageModel { Total = 5 }, ResultTests.Web));
+        Assert.True(new ProjectFilePageModel { Total = 5 }.LastPage);
     }
 }

@@ -40,6 +40,7 @@ public class ResultTests
         Assert.True(first.FirstPage);
         Assert.False(first.LastPage);
         Assert.True(new LappResultPage { Total = 0, Page = 0, Size = 10 }.LastPage);
+        Assert.Equal(0, new LappResultPage { Total = 5 }.TotalPage);
     }
 
     [Fact]
