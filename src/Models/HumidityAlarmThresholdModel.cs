@@ -13,10 +13,10 @@ public class HumidityAlarmThresholdModel
     /// <summary>
     /// 最小湿度
     /// </summary>
-    public int MinHumidity { get; set; } = 85;
+    public int MinHumidity { get; set; } = 35;
 
     /// <summary>
     /// 最大湿度
     /// </summary>
-    public int MaxHumidity { get; set; } = 35;
+    public int MaxHumidity { get; set; } = 85;
 }

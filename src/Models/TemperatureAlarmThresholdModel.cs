@@ -13,12 +13,12 @@ public class TemperatureAlarmThresholdModel
     /// <summary>
     /// 报警最小值
     /// </summary>
-    public float MinTemperature { get; set; } = 35;
+    public float MinTemperature { get; set; } = 15;
 
     /// <summary>
     /// 报警最大值
     /// </summary>
-    public float MaxTemperature { get; set; } = 15;
+    public float MaxTemperature { get; set; } = 35;
 
     /// <summary>
     /// 温度单位，celsius 摄氏度，fahrenheit 华氏摄氏度
